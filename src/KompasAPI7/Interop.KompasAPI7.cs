@@ -251,4 +251,81 @@ namespace KompasAPI7
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern bool IModelObject.Update();
     }
+
+    [ComImport, TypeLibType(4288), Guid("D674BD30-6F5D-49E1-B571-63E03DD9CCFE")]
+    public interface IPropertyControl
+    {
+    }
+
+    [ComImport, TypeLibType(4288), Guid("3D798642-E47E-4204-ACC1-161C2E873287")]
+    public interface IDrawingObject
+    {
+    }
+
+    [ComImport, TypeLibType(4288), Guid("C9DD1C7F-1381-402B-89A4-A7FE091803EF")]
+    public interface IDrawingObjects
+    {
+    }
+
+    [ComImport, TypeLibType(4288), Guid("F8F1F021-81DE-4C49-BADC-ECB7D6A277DA")]
+    public interface IKompasAPIObject
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of IStraightSlot, under its Guid.
+    /// </summary>
+    [ComImport, Guid("E995A24B-DDEE-4349-8E4D-F12137510A76")]
+    public interface StraightSlot : IStraightSlot
+    {
+    }
+
+    [ComImport, TypeLibType(4288), Guid("9F90C931-82C9-4902-9E11-81FA1BAA5E18")]
+    public interface IMeasurement3D
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
+        Kompas6Constants3D.ksMeasureResultEnum Calculate();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
+        bool GetMinPoint1(out double X, out double Y, out double Z);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
+        bool GetMinPoint2(out double X, out double Y, out double Z);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
+        bool GetMaxPoint1(out double X, out double Y, out double Z);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+        bool GetMaxPoint2(out double X, out double Y, out double Z);
+        [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)]
+        bool GetNormalPoint1(out double X, out double Y, out double Z);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)]
+        bool GetNormalPoint2(out double X, out double Y, out double Z);
+    }
+
+    [ComImport, Guid("9F90C931-82C9-4902-9E11-81FA1BAA5E18"), CoClass(typeof(Measurement3DClass))]
+    public interface Measurement3D : IMeasurement3D
+    {
+    }
+
+    [ComImport, TypeLibType(4288), Guid("92028BC7-C389-4105-B8A8-9AEB6ABC682C")]
+    public interface IMultiSpline3D
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f7)]
+        bool Update();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        bool AddObjects([In, MarshalAs(UnmanagedType.Struct)] object Objects, [In] bool AddTangentObjects);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+        bool RemoveObjects([In, MarshalAs(UnmanagedType.Struct)] object Objects);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        bool Destroy();
+    }
+
+    [ComImport, Guid("92028BC7-C389-4105-B8A8-9AEB6ABC682C"), CoClass(typeof(MultiSpline3DClass))]
+    public interface MultiSpline3D : IMultiSpline3D
+    {
+    }
+
+    [ComImport, TypeLibType(4288), Guid("11956F80-94C6-44FF-9748-F4F10700A6AB")]
+    public interface IModelObject
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Update();
+    }
 }
