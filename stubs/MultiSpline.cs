@@ -10,15 +10,13 @@ public class MultiSpline : MultiSpline3D, IModelObject
     // The objects the spline was last built through, in order; null before a build and after Destroy.
     public IReadOnlyList<object> Nodes { get; private set; }
 
-    static object[] Each(object Objects) => Objects as object[] ?? new[] { Objects };
-
     public bool AddObjects(object Objects, bool AddTangentObjects)
     {
-        objects.AddRange(Each(Objects));
+        objects.AddRange(Variant.Items(Objects));
         return true;
     }
 
-    public bool RemoveObjects(object Objects) => Each(Objects).Aggregate(true, (all, o) => objects.Remove(o) && all);
+    public bool RemoveObjects(object Objects) => Variant.Items(Objects).Aggregate(true, (all, o) => objects.Remove(o) && all);
 
     // Serves both IMultiSpline3D.Update and IModelObject.Update: a spline needs two objects at least.
     public bool Update()

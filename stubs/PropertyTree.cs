@@ -64,7 +64,7 @@ public class TreeNode(string text) : IPropertyTreeNode
     // Nodes is one node or an array of them; each goes under this node, in order, after After.
     public bool MoveNodes(object Nodes, IPropertyTreeNode After)
     {
-        foreach (IPropertyTreeNode n in Nodes as Array ?? new[] { Nodes })
+        foreach (IPropertyTreeNode n in Variant.Items(Nodes))
         {
             if (!AddNode(n, After)) return false;
             After = n;
